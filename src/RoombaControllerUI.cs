@@ -12,6 +12,11 @@ namespace RoombaControllerUI
         public RoombaControllerUI()
         {
             InitializeComponent();
+            // Mono lays out a tool strip in a side panel across rather than down, and the panel
+            // then grows over the menu and the top tool bars, so these two are set to stack down.
+            m_buttonLedsToolStrip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+            m_motorStatusToolStrip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+
             // Every connection-dependent control starts disabled or enabled from the real IsOpen
             // state rather than from designer defaults.
             UpdateEnabledControls();
