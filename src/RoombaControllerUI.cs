@@ -454,7 +454,11 @@ namespace RoombaControllerUI
 
         private void m_helpAboutMenu_Click(object sender, EventArgs e)
         {
-           
+            MessageBox.Show(this,
+                string.Format("{0} {1}", Application.ProductName, Application.ProductVersion),
+                "About",
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Information);
         }
 
         /// <summary>
@@ -529,6 +533,7 @@ namespace RoombaControllerUI
         {
             SongCollectionEditorDialog dialog = new SongCollectionEditorDialog(m_roomba.Songs);
             dialog.ShowDialog(this);
+            UpdateSongList();
         }
 
         /// <summary>
@@ -559,8 +564,14 @@ namespace RoombaControllerUI
             {
                 menuItem = new ToolStripMenuItem(song.Name);
                 menuItem.Tag = song;
+                menuItem.Click += new EventHandler(m_controlSongsPlayMenu_ItemClick);
                 m_controlSongsPlayMenu.DropDownItems.Add(menuItem);
             }
+        }
+
+        private void m_controlSongsPlayMenu_ItemClick(object sender, EventArgs e)
+        {
+            ((Song)((ToolStripMenuItem)sender).Tag).Play();
         }
 
 
@@ -568,6 +579,7 @@ namespace RoombaControllerUI
         {
             SongCollectionEditorDialog dialog = new SongCollectionEditorDialog(m_roomba.Songs);
             dialog.ShowDialog(this);
+            UpdateSongList();
         }
 
         private void m_playSongToolButton_Click(object sender, EventArgs e)

@@ -381,6 +381,21 @@ namespace RoombaControllerUI
         }
 
         /// <summary>
+        /// Closing by the user only hides the window, as the View menu does, so the main window
+        /// can show the same instance again. Any other close goes ahead.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+
+            base.OnFormClosing(e);
+        }
+
+        /// <summary>
         /// The timer is stopped after the base close handling so that no further ticks touch the
         /// closed form's controls.
         /// </summary>

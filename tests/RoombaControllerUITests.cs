@@ -180,18 +180,45 @@ namespace RoombaControllerUI.Tests
             Find<ToolStripButton>(m_form, "m_addSongToolButton").PerformClick();
             Assert.Equal(1, songs);
 
-            // The song box is filled when the port opens.
-            WhenShown("Disconnect", delegate(Form box) { ClickButton(box, "OK"); });
-            Find<ToolStripButton>(m_form, "m_closeToolButton").PerformClick();
-            Connect(Robot.PortName);
-
             ToolStripComboBox songBox = Find<ToolStripComboBox>(m_form, "m_selectSongToolButton");
+            Assert.Equal(1, songBox.Items.Count);
             songBox.SelectedIndex = 0;
             Find<ToolStripButton>(m_form, "m_playSongToolButton").PerformClick();
             WaitFor(delegate { return Robot.PlayedSong != null; });
 
             Assert.Equal("scale", songBox.Text);
             Assert.Equal(new byte[] { 60, 16, 62, 16 }, Robot.PlayedSong);
+        }
+
+        [Fact]
+        public void ASongChosenFromThePlaySongMenuPlays()
+        {
+            Connect(Robot.PortName);
+            AddSong("low", "48 32");
+            AddSong("high", "84 8 86 8");
+            Assert.Equal(2, Find<ToolStripComboBox>(m_form, "m_selectSongToolButton").Items.Count);
+
+            Open("m_controlMenu", "m_controlSongsMenu", "m_controlSongsPlayMenu");
+            Find<ToolStripMenuItem>(m_form, "m_controlSongsPlayMenu").DropDownItems[1].PerformClick();
+            WaitFor(delegate { return Robot.PlayedSong != null; });
+
+            Assert.Equal(new byte[] { 84, 8, 86, 8 }, Robot.PlayedSong);
+        }
+
+        [Fact]
+        public void TheStatusWindowClosedByTheUserOpensAgainFromTheMenu()
+        {
+            ToolStripMenuItem menu = Find<ToolStripMenuItem>(m_form, "m_viewWindowsStatusMenu");
+            Form status = (Form)menu.Tag;
+            Choose("m_viewMenu", "m_viewWindowsMenu", "m_viewWindowsStatusMenu");
+            Assert.True(status.Visible);
+
+            status.Close();
+            Pump(50);
+            Assert.False(status.Visible);
+
+            Choose("m_viewMenu", "m_viewWindowsMenu", "m_viewWindowsStatusMenu");
+            Assert.True(status.Visible);
         }
 
         [Fact]
@@ -210,6 +237,21 @@ namespace RoombaControllerUI.Tests
             Find<ToolStripMenuItem>(m_form, "m_viewOptionsMenu").PerformClick();
 
             Assert.True(shown);
+        }
+
+        /// <summary>
+        /// Adds one song through Control > Songs > Add and its editor.
+        /// </summary>
+        private void AddSong(string name, string notes)
+        {
+            WhenShown("Songs", delegate(Form editor)
+            {
+                Find<TextBox>(editor, "m_nameText").Text = name;
+                Find<TextBox>(editor, "m_notesText").Text = notes;
+                ClickButton(editor, "Add");
+                ClickButton(editor, "Close");
+            });
+            Find<ToolStripMenuItem>(m_form, "m_controlSongsAddMenu").PerformClick();
         }
 
         private void Connect(string port)
