@@ -8,7 +8,7 @@ namespace IRobot.Automation
     /// </summary>
     public class Song
     {
-        internal const int MaxNotes = 16;
+        private const int MaxNotes = 16;
 
         private string m_name;
         private byte[] m_notes;

@@ -57,7 +57,7 @@ namespace RoombaSimulator
         private volatile byte[] m_leds = new byte[3];
         private volatile int m_motors;
         private volatile byte[] m_playedSong;
-        private int m_drives;
+        private int m_stops;
 
         /// <summary>
         /// Opens a pseudo-terminal and starts answering on it; PortName is the end to connect to.
@@ -117,7 +117,7 @@ namespace RoombaSimulator
         /// </summary>
         public int Stops
         {
-            get { return m_drives; }
+            get { return m_stops; }
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace RoombaSimulator
                         return 0;
                     short velocity = (short)(b[1] << 8 | b[2]);
                     if (Allowed("Drive") && velocity == 0)
-                        Interlocked.Increment(ref m_drives);
+                        Interlocked.Increment(ref m_stops);
                     Log(string.Format("Drive: velocity {0} mm/s, radius {1} mm", velocity, (short)(b[3] << 8 | b[4])));
                     return 5;
 
