@@ -361,7 +361,7 @@ namespace RoombaControllerUI
         private void m_roomba_MotorOverCurrentsChanged(object sender, MotorStateChangedEventArgs e)
         {
             if(e.New != MotorState.None)
-                m_emergencyStopStatusBar.Text = "Overcurrent Detected.";
+                m_overCurrentStatusBar.Text = "Overcurrent Detected.";
         }
 
         /// <summary>

@@ -151,13 +151,15 @@ namespace RoombaControllerUI.Tests
         public void OvercurrentsAndEmergencyStopsShowOnTheStatusBar()
         {
             Connect(Robot.PortName);
-            ToolStripStatusLabel bar = Find<ToolStripStatusLabel>(m_form, "m_emergencyStopStatusBar");
+            ToolStripStatusLabel stopBar = Find<ToolStripStatusLabel>(m_form, "m_emergencyStopStatusBar");
+            ToolStripStatusLabel overCurrentBar = Find<ToolStripStatusLabel>(m_form, "m_overCurrentStatusBar");
 
-            Robot.Set("overcurrents", 0x02);
-            WaitFor(delegate { return bar.Text == "Overcurrent Detected."; });
             Robot.Set("cliff-front-left", 1);
-            WaitFor(delegate { return bar.Text == "Emergency Stop: Cliff"; });
+            WaitFor(delegate { return stopBar.Text == "Emergency Stop: Cliff"; });
+            Robot.Set("overcurrents", 0x02);
+            WaitFor(delegate { return overCurrentBar.Text == "Overcurrent Detected."; });
 
+            Assert.Equal("Emergency Stop: Cliff", stopBar.Text);
             Assert.Equal(1, Robot.Stops);
         }
 
