@@ -294,6 +294,9 @@ namespace RoombaControllerUI
                 SetComBaudRate(dialog.BaudRate);
                 OpenPort();
             }
+
+            // A dialog shown with ShowDialog is only hidden when it closes, so it is released here.
+            dialog.Dispose();
         }
 
         private void m_fileDisconnectMenu_Click(object sender, EventArgs e)
