@@ -415,9 +415,9 @@ namespace RoombaControllerUI
         {
             // MotorState is treated as a bit set, so each motor's item is checked only when its
             // own bit is present. Other running motors do not affect it.
-            m_controlMotorsVacuumMenu.Checked = ((byte)m_roomba.MotorState & ((byte)MotorState.Vacuum)) == ((byte)MotorState.Vacuum);
-            m_controlMotorsSideBrushMenu.Checked = ((byte)m_roomba.MotorState & ((byte)MotorState.SideBrush)) == ((byte)MotorState.SideBrush);
-            m_controlMotorsMainBrushMenu.Checked = ((byte)m_roomba.MotorState & ((byte)MotorState.MainBrush)) == ((byte)MotorState.MainBrush);
+            m_controlMotorsVacuumMenu.Checked = (m_roomba.MotorState & MotorState.Vacuum) == MotorState.Vacuum;
+            m_controlMotorsSideBrushMenu.Checked = (m_roomba.MotorState & MotorState.SideBrush) == MotorState.SideBrush;
+            m_controlMotorsMainBrushMenu.Checked = (m_roomba.MotorState & MotorState.MainBrush) == MotorState.MainBrush;
         }
 
         private void m_controlStatusMenu_DropDownOpening(object sender, EventArgs e)
